@@ -10,6 +10,7 @@ namespace WSRRSample
         private IContainer components = null;
         private MenuStrip menuStrip1;
         private ToolStripMenuItem fileToolStripMenuItem;
+        private ToolStripMenuItem preferencesToolStripMenuItem;
         private ToolStripMenuItem exitToolStripMenuItem;
         private ToolStripMenuItem createToolStripMenuItem;
         private ToolStripMenuItem singleDocumentToolStripMenuItem;
@@ -28,6 +29,7 @@ namespace WSRRSample
         {
             this.menuStrip1 = new MenuStrip();
             this.fileToolStripMenuItem = new ToolStripMenuItem();
+            this.preferencesToolStripMenuItem = new ToolStripMenuItem();
             this.exitToolStripMenuItem = new ToolStripMenuItem();
             this.createToolStripMenuItem = new ToolStripMenuItem();
             this.singleDocumentToolStripMenuItem = new ToolStripMenuItem();
@@ -48,10 +50,18 @@ namespace WSRRSample
             // fileToolStripMenuItem
             // 
             this.fileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
+            this.preferencesToolStripMenuItem,
             this.exitToolStripMenuItem});
             this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
             this.fileToolStripMenuItem.Size = new Size(37, 20);
             this.fileToolStripMenuItem.Text = "&File";
+            // 
+            // preferencesToolStripMenuItem
+            // 
+            this.preferencesToolStripMenuItem.Name = "preferencesToolStripMenuItem";
+            this.preferencesToolStripMenuItem.Size = new Size(180, 22);
+            this.preferencesToolStripMenuItem.Text = "Preferences...";
+            this.preferencesToolStripMenuItem.Click += new EventHandler(this.preferencesToolStripMenuItem_Click);
             // 
             // exitToolStripMenuItem
             // 
@@ -101,6 +111,11 @@ namespace WSRRSample
         public MainForm()
         {
             InitializeComponent();
+        }
+
+        private void preferencesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new PreferencesForm().ShowDialog();
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
