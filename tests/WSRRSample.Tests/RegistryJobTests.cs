@@ -45,9 +45,10 @@ namespace WSRRSample.Tests
         }
 
         [Fact]
-        public void createMenuOpensEachDialog()
+        public void menusOpenEachDialog()
         {
             MainForm main = new MainForm();
+            Assert.Equal(new[] { "Preferences" }, answeringModals(() => field<ToolStripMenuItem>(main, "preferencesToolStripMenuItem").PerformClick()));
             Assert.Equal(new[] { "Create a Single Document" }, answeringModals(() => field<ToolStripMenuItem>(main, "singleDocumentToolStripMenuItem").PerformClick()));
             Assert.Equal(new[] { "Create a Collection" }, answeringModals(() => field<ToolStripMenuItem>(main, "collectionToolStripMenuItem").PerformClick()));
         }
