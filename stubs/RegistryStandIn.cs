@@ -228,7 +228,8 @@ namespace RegistryStandIn
                     states[bsrURI] = target(null, argument("initalTransition"));
                     return new XElement[0];
                 case "getTransitions":
-                    return transitionUris(lifecycle.Elements("transition").Where(t => (string)t.Attribute("from") == state(bsrURI)));
+                    string current = state(bsrURI);
+                    return transitionUris(lifecycle.Elements("transition").Where(t => (string)t.Attribute("from") == current));
                 case "transition":
                     states[bsrURI] = target(state(bsrURI), argument("transitionURI"));
                     return new XElement[0];
