@@ -85,9 +85,9 @@ namespace WSRRSample
                     relationshipTargets += doc.bsrURI + " ";
                     doc.content = content;
                     doc.location = filePath;
-                    // This keeps only the text after the last backslash. A path with no backslash
+                    // This keeps only the text after the last directory separator. A path with no separator
                     // is used whole.
-                    doc.name = filePath.Substring(filePath.LastIndexOf("\\") + 1);
+                    doc.name = filePath.Substring(filePath.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                     objectList.Add(doc);
                 }
 
@@ -170,9 +170,9 @@ namespace WSRRSample
         }
 
         /// <summary>
-        /// Returns the longest directory prefix, ending in a backslash, that all listed paths
+        /// Returns the longest directory prefix, ending in a directory separator, that all listed paths
         /// share. For example, "C:\a\b\x.wsdl" and "C:\a\c\y.xsd" give "C:\a\". It returns null
-        /// when no files are listed, and "" when the paths share no backslash past the first
+        /// when no files are listed, and "" when the paths share no directory separator past the first
         /// character.
         /// </summary>
         private String findMatchingPaths()
@@ -182,7 +182,7 @@ namespace WSRRSample
             {
                 if (dir == null)
                 {
-                    dir = resource.Substring(0, resource.LastIndexOf("\\") + 1);
+                    dir = resource.Substring(0, resource.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                 }
                 else
                 {
@@ -196,13 +196,13 @@ namespace WSRRSample
                         }
                         else
                         {
-                            if (dir[count] == '\\')
+                            if (dir[count] == Path.DirectorySeparatorChar)
                                 last = count;
                             count++;
                         }
                     }
                     
-                    // A shared backslash only at position 0 is treated the same as no shared
+                    // A shared directory separator only at position 0 is treated the same as no shared
                     // directory.
                     if (last > 0)
                     {

@@ -372,7 +372,7 @@ namespace WSRRSample
                 }
                 else
                 {
-                    doc.name = absoluteFilePath.Substring(absoluteFilePath.LastIndexOf("\\") + 1);
+                    doc.name = absoluteFilePath.Substring(absoluteFilePath.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                 }
                 if (docNamespaceTextBox.Text != "")
                 {

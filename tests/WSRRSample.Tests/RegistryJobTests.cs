@@ -77,6 +77,12 @@ namespace WSRRSample.Tests
             Assert.Equal(File.ReadAllBytes(wsdl), Convert.FromBase64String(document.Element("content").Value));
             Assert.Equal(new[] { "owner=team a", "tier=gold" },
                 document.Elements("userDefinedProperties").Select(p => p.Attribute("name").Value + "=" + p.Attribute("value").Value));
+
+            CreateSingleDocumentForm unnamed = new CreateSingleDocumentForm();
+            unnamed.Show();
+            answeringModals(() => click(unnamed, "browseButton"), wsdl);
+            answeringModals(() => click(unnamed, "createButton"));
+            Assert.Contains("orders.wsdl", registry.Artefacts.Values.Select(a => (string)a.Attribute("name")));
         }
 
         [Fact]
@@ -97,6 +103,7 @@ namespace WSRRSample.Tests
             form.Show();
             answeringModals(() => click(form, "addFilesButton"), wsdl, removed, policy);
             ListView list = field<ListView>(form, "fileNamesListView");
+            Assert.Equal(new[] { "a.wsdl", "b.wsdl", "c.xml" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
             list.Items[2].Selected = true;
             field<ToolStripMenuItem>(form, "wSPOLICYToolStripMenuItem1").PerformClick();
             list.Items[2].Selected = false;
@@ -110,8 +117,8 @@ namespace WSRRSample.Tests
             XElement collection = registry.Artefacts.Values.Single(a => typeOf(a) == "GenericObject");
             Assert.Equal("Ordering", (string)collection.Attribute("name"));
             string[] targets = collection.Element("userDefinedRelationships").Attribute("targets").Value.Split(' ');
-            Assert.Equal(new[] { "WSDLDocument " + wsdl, "PolicyDocument " + policy },
-                targets.Select(t => typeOf(registry.Artefacts[t]) + " " + (string)registry.Artefacts[t].Attribute("location")));
+            Assert.Equal(new[] { "WSDLDocument " + wsdl + " a.wsdl", "PolicyDocument " + policy + " c.xml" },
+                targets.Select(t => typeOf(registry.Artefacts[t]) + " " + (string)registry.Artefacts[t].Attribute("location") + " " + (string)registry.Artefacts[t].Attribute("name")));
         }
 
         [Fact]
