@@ -118,7 +118,7 @@ namespace WSRRSample.Tests
             Assert.Equal("Ordering", (string)collection.Attribute("name"));
             string[] targets = collection.Element("userDefinedRelationships").Attribute("targets").Value.Split(' ');
             Assert.Equal(new[] { "WSDLDocument " + wsdl + " a.wsdl", "PolicyDocument " + policy + " c.xml" },
-                targets.Select(t => typeOf(registry.Artefacts[t]) + " " + (string)registry.Artefacts[t].Attribute("location") + " " + (string)registry.Artefacts[t].Attribute("name")));
+                targets.Select(t => registry.Artefacts[t]).Select(d => typeOf(d) + " " + (string)d.Attribute("location") + " " + (string)d.Attribute("name")));
         }
 
         [Fact]
