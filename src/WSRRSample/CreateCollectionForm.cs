@@ -156,7 +156,7 @@ namespace WSRRSample
             // This runs even if the dialog was cancelled, so the displayed names are recomputed
             // from the whole list each time.
             String matchingDir = findMatchingPaths();
-            if (matchingDir != null && matchingDir.Length > 0)
+            if (matchingDir != null)
             {
                 int count = 0;
                 foreach (ListViewItem item in fileNamesListView.Items)

@@ -336,11 +336,12 @@ namespace WSRRSample
         private void createButton_Click(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
-            String absoluteFilePath = openFileDialog1.FileName;
+            String absoluteFilePath = fileNameTextBox.Text;
             byte[] fileContents = null;
+            FileStream fs = null;
             try
             {
-                FileStream fs = new FileStream(absoluteFilePath, FileMode.Open, FileAccess.Read, FileShare.Read);
+                fs = new FileStream(absoluteFilePath, FileMode.Open, FileAccess.Read, FileShare.Read);
                 long length = fs.Length;
                 if (length < Int32.MaxValue)
                 {
@@ -405,6 +406,8 @@ namespace WSRRSample
             }
             finally
             {
+                if (fs != null)
+                    fs.Close();
                 Cursor = Cursors.Default;
             }
             MessageBox.Show("Document created successfully");

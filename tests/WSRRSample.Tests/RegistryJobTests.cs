@@ -80,9 +80,10 @@ namespace WSRRSample.Tests
 
             CreateSingleDocumentForm unnamed = new CreateSingleDocumentForm();
             unnamed.Show();
-            answeringModals(() => click(unnamed, "browseButton"), wsdl);
+            field<TextBox>(unnamed, "fileNameTextBox").Text = wsdl;
             answeringModals(() => click(unnamed, "createButton"));
             Assert.Contains("orders.wsdl", registry.Artefacts.Values.Select(a => (string)a.Attribute("name")));
+            File.Open(wsdl, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
         }
 
         [Fact]
@@ -119,6 +120,12 @@ namespace WSRRSample.Tests
             string[] targets = collection.Element("userDefinedRelationships").Attribute("targets").Value.Split(' ');
             Assert.Equal(new[] { "WSDLDocument " + wsdl + " a.wsdl", "PolicyDocument " + policy + " c.xml" },
                 targets.Select(t => registry.Artefacts[t]).Select(d => typeOf(d) + " " + (string)d.Attribute("location") + " " + (string)d.Attribute("name")));
+
+            CreateCollectionForm scattered = new CreateCollectionForm();
+            scattered.Show();
+            answeringModals(() => click(scattered, "addFilesButton"), wsdl, "/dev/null");
+            Assert.Equal(new[] { wsdl, "/dev/null" }, field<ListView>(scattered, "fileNamesListView").Items.Cast<ListViewItem>().Select(i => i.Text));
+            scattered.Close();
         }
 
         [Fact]
