@@ -136,12 +136,12 @@ namespace WSRRSample
         {
             if (s.Length > 0)
             {
-                byte[] buffer2 = Convert.FromBase64String(s);
+                byte[] encryptedBytes = Convert.FromBase64String(s);
                 MemoryStream memoryStream = new MemoryStream(s.Length);
                 SymmetricAlgorithm rij = SymmetricAlgorithm.Create();
                 CryptoStream cryptoStream = new CryptoStream(memoryStream, rij.CreateDecryptor(rijnKey, rijnIV), CryptoStreamMode.Write);
 
-                cryptoStream.Write(buffer2, 0, buffer2.Length);
+                cryptoStream.Write(encryptedBytes, 0, encryptedBytes.Length);
                 cryptoStream.Close();
 
                 return Encoding.ASCII.GetString(memoryStream.ToArray());
@@ -157,7 +157,7 @@ namespace WSRRSample
             return decryptedPassword;
         }
 
-        private static bool validateServerCertificate(Object sender2, X509Certificate certificate, X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
+        private static bool validateServerCertificate(Object sender, X509Certificate certificate, X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
         {
             return (sslPolicyErrors == System.Net.Security.SslPolicyErrors.None);
         }
