@@ -390,18 +390,18 @@ namespace WSRRSample
 
                 doc.userDefinedProperties = GUI_Utilities.generateUDP(userPropertiesDataGridView);
 
-                create s = new create();
-                s.datagraph = new DataGraphType();
-                s.datagraph.WSRR = new WSRR();
-                s.datagraph.WSRR.artefacts = new BaseObject[1];
-                s.datagraph.WSRR.artefacts[0] = doc;
-                s.datagraph.WSRR.root = "_1";
+                create crt = new create();
+                crt.datagraph = new DataGraphType();
+                crt.datagraph.WSRR = new WSRR();
+                crt.datagraph.WSRR.artefacts = new BaseObject[1];
+                crt.datagraph.WSRR.artefacts[0] = doc;
+                crt.datagraph.WSRR.root = "_1";
 
-                coreService.create(s);
+                coreService.create(crt);
             }
-            catch (Exception exep)
+            catch (Exception ex)
             {
-                Program.comms.HandleException("Could not create the document: ", exep);
+                Program.comms.HandleException("Could not create the document: ", ex);
                 return;
             }
             finally
