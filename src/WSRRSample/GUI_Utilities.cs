@@ -11,20 +11,20 @@ namespace WSRRSample
     {
         public static int addColumns(DataTable queryResultsDataTable)
         {
-            DataColumn test = new DataColumn("name", typeof(string));
-            queryResultsDataTable.Columns.Add(test);
+            DataColumn column = new DataColumn("name", typeof(string));
+            queryResultsDataTable.Columns.Add(column);
 
-            test = new DataColumn("namespace", typeof(string));
-            queryResultsDataTable.Columns.Add(test);
+            column = new DataColumn("namespace", typeof(string));
+            queryResultsDataTable.Columns.Add(column);
 
-            test = new DataColumn("version", typeof(string));
-            queryResultsDataTable.Columns.Add(test);
+            column = new DataColumn("version", typeof(string));
+            queryResultsDataTable.Columns.Add(column);
 
-            test = new DataColumn("description", typeof(string));
-            queryResultsDataTable.Columns.Add(test);
+            column = new DataColumn("description", typeof(string));
+            queryResultsDataTable.Columns.Add(column);
 
-            test = new DataColumn("bsrURI", typeof(string));
-            queryResultsDataTable.Columns.Add(test);
+            column = new DataColumn("bsrURI", typeof(string));
+            queryResultsDataTable.Columns.Add(column);
 
             return 4;
         }
