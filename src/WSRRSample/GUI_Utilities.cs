@@ -138,9 +138,7 @@ namespace WSRRSample
 
         public static String[] getTreeViewSelectedUris(TreeView treeView)
         {
-            List<String> selectedUris = new List<string>();
-            TreeNodeCollection nodes = treeView.Nodes;
-            selectedUris = nodesChecked(nodes);
+            List<String> selectedUris = nodesChecked(treeView.Nodes);
             if (selectedUris.Count > 0)
                 return selectedUris.ToArray();
             else
@@ -176,8 +174,7 @@ namespace WSRRSample
 
         public static TreeNode findTreeNodeWithTag(TreeView treeView, String tag)
         {
-            TreeNodeCollection nodes = treeView.Nodes;
-            return findTreeNodeWithTag(nodes, tag);
+            return findTreeNodeWithTag(treeView.Nodes, tag);
         }
 
         public static void expandParents(TreeNode node)
