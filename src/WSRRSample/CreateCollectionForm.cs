@@ -56,7 +56,7 @@ namespace WSRRSample
                 {
                     // The list view shows only a shortened path, so the full path is looked up by
                     // the item's position.
-                    String filePath = fullFileNames.ToArray()[item.Index];
+                    String filePath = fullFileNames[item.Index];
 
                     // read file content 
                     byte[] content = null;
@@ -163,7 +163,7 @@ namespace WSRRSample
                 {
                     // Each item's text is its full path with the common directory removed. This
                     // relies on items and fullFileNames being in the same order.
-                    item.Text = fullFileNames.ToArray()[count++].Remove(0, matchingDir.Length);
+                    item.Text = fullFileNames[count++].Remove(0, matchingDir.Length);
                 }
 
             }
